@@ -5,11 +5,7 @@ using System.IO;
 using NetTools;
 using AutoLib;
 using AutoLibLocal;
-using DialogClipBoardPrint;
 using DialogClipBoardSave;
-using DialogConfigUser;
-using GraphicModule;
-using ReportModule;
 using BasicScreen;
 
 namespace ViewMainPublic

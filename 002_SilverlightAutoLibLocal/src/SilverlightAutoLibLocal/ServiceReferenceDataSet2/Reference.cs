@@ -115,4 +115,305 @@ public class GetConnectionStringDbTypeRequest {
         this.Body = Body;
     }
 }
+    
+
+[global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetDataSetFromMdbRequest {
+    
+    [global::System.ServiceModel.MessageBodyMemberAttribute(Name="GetDataSetFromMdb", Namespace="http://tempuri.org/", Order=0)]
+    public SilverlightAutoLibLocal.ServiceReferenceDataSet2.GetDataSetFromMdbRequestBody Body;
+    
+    public GetDataSetFromMdbRequest() {
+    }
+    
+    public GetDataSetFromMdbRequest(SilverlightAutoLibLocal.ServiceReferenceDataSet2.GetDataSetFromMdbRequestBody Body) {
+        this.Body = Body;
+    }
+}
+
+[global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetDataSetFromMdbRequestBody {
+    
+    [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+    public string filename;
+    
+    [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+    public string command;
+    
+    public GetDataSetFromMdbRequestBody() {
+    }
+    
+    public GetDataSetFromMdbRequestBody(string filename, string command) {
+        this.filename = filename;
+        this.command = command;
+    }
+}
+
+[global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetDataSetFromMdbResponse {
+    
+    [global::System.ServiceModel.MessageBodyMemberAttribute(Name="GetDataSetFromMdbResponse", Namespace="http://tempuri.org/", Order=0)]
+    public SilverlightAutoLibLocal.ServiceReferenceDataSet2.GetDataSetFromMdbResponseBody Body;
+    
+    public GetDataSetFromMdbResponse() {
+    }
+    
+    public GetDataSetFromMdbResponse(SilverlightAutoLibLocal.ServiceReferenceDataSet2.GetDataSetFromMdbResponseBody Body) {
+        this.Body = Body;
+    }
+}
+
+[global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetDataSetFromMdbResponseBody {
+    
+    [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+    public string GetDataSetFromMdbResult;
+    
+    [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+    public string error;
+    
+    public GetDataSetFromMdbResponseBody() {
+    }
+    
+    public GetDataSetFromMdbResponseBody(string GetDataSetFromMdbResult, string error) {
+        this.GetDataSetFromMdbResult = GetDataSetFromMdbResult;
+        this.error = error;
+    }
+}
+
+[global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetDataSetFromDsnRequest {
+    
+    [global::System.ServiceModel.MessageBodyMemberAttribute(Name="GetDataSetFromDsn", Namespace="http://tempuri.org/", Order=0)]
+    public SilverlightAutoLibLocal.ServiceReferenceDataSet2.GetDataSetFromDsnRequestBody Body;
+    
+    public GetDataSetFromDsnRequest() {
+    }
+    
+    public GetDataSetFromDsnRequest(SilverlightAutoLibLocal.ServiceReferenceDataSet2.GetDataSetFromDsnRequestBody Body) {
+        this.Body = Body;
+    }
+}
+
+[global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetDataSetFromDsnResponse {
+    
+    [global::System.ServiceModel.MessageBodyMemberAttribute(Name="GetDataSetFromDsnResponse", Namespace="http://tempuri.org/", Order=0)]
+    public SilverlightAutoLibLocal.ServiceReferenceDataSet2.GetDataSetFromDsnResponseBody Body;
+    
+    public GetDataSetFromDsnResponse() {
+    }
+    
+    public GetDataSetFromDsnResponse(SilverlightAutoLibLocal.ServiceReferenceDataSet2.GetDataSetFromDsnResponseBody Body) {
+        this.Body = Body;
+    }
+}
+
+[global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetDataSetFromDsnResponseBody {
+    
+    [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+    public string GetDataSetFromDsnResult;
+    
+    [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+    public string error;
+    
+    public GetDataSetFromDsnResponseBody() {
+    }
+    
+    public GetDataSetFromDsnResponseBody(string GetDataSetFromDsnResult, string error) {
+        this.GetDataSetFromDsnResult = GetDataSetFromDsnResult;
+        this.error = error;
+    }
+}
+
+[global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+public class DataSetCommandResponseBody {
+    
+    [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+    public bool DataSetCommandResult;
+    
+    [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+    public string error;
+    
+    public DataSetCommandResponseBody() {
+    }
+    
+    public DataSetCommandResponseBody(bool DataSetCommandResult, string error) {
+        this.DataSetCommandResult = DataSetCommandResult;
+        this.error = error;
+    }
+}
+
+[global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetConnectionStringDbTypeRequestBody {
+    
+    [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+    public string dsn;
+    
+    public GetConnectionStringDbTypeRequestBody() {
+    }
+    
+    public GetConnectionStringDbTypeRequestBody(string dsn) {
+        this.dsn = dsn;
+    }
+}
+
+[global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetConnectionStringDbTypeResponse {
+    
+    [global::System.ServiceModel.MessageBodyMemberAttribute(Name="GetConnectionStringDbTypeResponse", Namespace="http://tempuri.org/", Order=0)]
+    public SilverlightAutoLibLocal.ServiceReferenceDataSet2.GetConnectionStringDbTypeResponseBody Body;
+    
+    public GetConnectionStringDbTypeResponse() {
+    }
+    
+    public GetConnectionStringDbTypeResponse(SilverlightAutoLibLocal.ServiceReferenceDataSet2.GetConnectionStringDbTypeResponseBody Body) {
+        this.Body = Body;
+    }
+}
+
+[global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetConnectionStringDbTypeResponseBody {
+    
+    [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+    public bool GetConnectionStringDbTypeResult;
+    
+    [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+    public int dbtype;
+    
+    public GetConnectionStringDbTypeResponseBody() {
+    }
+    
+    public GetConnectionStringDbTypeResponseBody(bool GetConnectionStringDbTypeResult, int dbtype) {
+        this.GetConnectionStringDbTypeResult = GetConnectionStringDbTypeResult;
+        this.dbtype = dbtype;
+    }
+}
+
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class GetDataSetFromMdbCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public GetDataSetFromMdbCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public string error {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((string)(this.results[0]));
+        }
+    }
+    
+    public string Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((string)(this.results[1]));
+        }
+    }
+}
+
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class GetDataSetFromDsnCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public GetDataSetFromDsnCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public string error {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((string)(this.results[0]));
+        }
+    }
+    
+    public string Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((string)(this.results[1]));
+        }
+    }
+}
+
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class DataSetCommandCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public DataSetCommandCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public string error {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((string)(this.results[0]));
+        }
+    }
+    
+    public bool Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((bool)(this.results[1]));
+        }
+    }
+}
+
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class GetConnectionStringDbTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public GetConnectionStringDbTypeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public int dbtype {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((int)(this.results[0]));
+        }
+    }
+    
+    public bool Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((bool)(this.results[1]));
+        }
+    }
+}
 }
