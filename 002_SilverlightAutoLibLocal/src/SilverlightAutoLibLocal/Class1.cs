@@ -42,8 +42,9 @@ namespace SilverlightAutoLibLocal
 
         /// <summary>
         /// Example: &lt;r&gt;&lt;A&gt;&lt;x&gt;1&lt;/x&gt;&lt;y&gt;2&lt;/y&gt;&lt;/A&gt;&lt;/r&gt;
-        /// gives table A with Columns [x] and two rows holding "1" and "2". Malformed XML makes
-        /// XDocument.Parse throw.
+        /// gives table A with Columns [x, y] and one row holding "1" and "2": each record is a row,
+        /// and each child name a column of its table, once. Malformed XML makes XDocument.Parse
+        /// throw.
         /// </summary>
         public void GetDataFromString(string data)
         {
@@ -57,26 +58,31 @@ namespace SilverlightAutoLibLocal
 
                 tab = SeekTable(element.Name.LocalName);
 
-                bool first = true;
+                DataRow row = new DataRow();
+
+                row.parentTable = tab;
 
                 foreach (XElement col in element.Elements())
                 {
-                    DataRow row = new DataRow();
-
-                    row.parentTable = tab;
-
-                    // Only the first child's name becomes a column, once per element.
-                    if (first)
+                    // A child name becomes a column the first time a record of the table has it;
+                    // the value goes to that column's place in the row.
+                    if (!tab.Columns.Contains(col.Name.LocalName))
                     {
-                        first = false;
-
                         tab.Columns.Add(col.Name.LocalName);
                     }
 
-                    row.Datas.Add(col.Value);
-                    tab.Rows.Add(row);
+                    while (row.Datas.Count < tab.Columns.Count)
+                        row.Datas.Add("");
+                    row.Datas[tab.Columns.IndexOf(col.Name.LocalName)] = col.Value;
                 }
+                tab.Rows.Add(row);
             }
+
+            // A record without some column reads it as empty.
+            foreach (DataTable t in Tables)
+                foreach (DataRow r in t.Rows)
+                    while (r.Datas.Count < t.Columns.Count)
+                        r.Datas.Add("");
         }
     }
 }
