@@ -519,8 +519,13 @@ namespace DialogControl
             buttonSetToday.Enabled = b;
         }
 
+        /// <summary>
+        /// The interval, 1 to 60, thins minute data, so it is editable only with the first time
+        /// zone chosen.
+        /// </summary>
         private void EnableDisableDataGab()
         {            
+            numericUpDownDataGab.Enabled = radioButtonTimeZone0.Checked;
         }
 
         private void buttonOK_Click(object sender, System.EventArgs e)
