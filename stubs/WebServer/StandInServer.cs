@@ -3,7 +3,8 @@
 // WebServiceDataTag2SoapClient and ServiceUserProtectSoapClient call, from the request and the data
 // folder given to it.
 // - WebServiceDataSet2: the SQL goes to a real SQLite database (Mono.Data.Sqlite), the file
-//   <dsn>.db, or the mdb file's name, in the data folder.
+//   <dsn>.db, or the mdb file's name, in the data folder; a script <name>.sql there makes <name>.db
+//   on the first start.
 // - WebServiceDataTag2 (a plain stand-in for a server that commands plant devices): keeps the values
 //   written to tags; logs and alarms are the files of the folders LOG and ALARM.
 // - ServiceUserProtect (a plain stand-in for the sign-in service): users.txt holds lines
@@ -50,6 +51,14 @@ namespace WebServer
 
         public void Start()
         {
+            // A database script, <name>.sql, makes <name>.db on the first start.
+            foreach (string script in Directory.GetFiles(dir, "*.sql"))
+                if (!File.Exists(Path.ChangeExtension(script, ".db")))
+                    using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.ChangeExtension(script, ".db")))
+                    {
+                        connection.Open();
+                        new SqliteCommand(File.ReadAllText(script), connection).ExecuteNonQuery();
+                    }
             listener.Start();
             Thread thread = new Thread(Serve);
             thread.IsBackground = true;
