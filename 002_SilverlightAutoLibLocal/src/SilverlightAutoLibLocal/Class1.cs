@@ -373,6 +373,10 @@ namespace AutoLibLocal
         {
             WebClient client = new WebClient();
 
+            // Silverlight gave the client the application's origin; on the desktop it is the
+            // program's folder.
+            client.BaseAddress = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\', '/') + "/";
+
             client.OpenReadCompleted += (sender, e) =>
               {
                   callback(e);
