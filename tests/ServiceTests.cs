@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -18,7 +17,6 @@ namespace Tests
     // The web servers' stand-in on a free loopback port, over a new data folder.
     public class Server : IDisposable
     {
-        public readonly string dir = new TestProject().dir;
         readonly StandInServer server;
         readonly int port;
 
@@ -28,13 +26,12 @@ namespace Tests
             free.Start();
             port = ((IPEndPoint)free.LocalEndpoint).Port;
             free.Stop();
-            Directory.CreateDirectory(Path.Combine(dir, "LOG"));
-            Directory.CreateDirectory(Path.Combine(dir, "ALARM"));
-            File.WriteAllText(Path.Combine(dir, "LOG", "20260101.log"), "10:00 started\n");
-            File.WriteAllText(Path.Combine(dir, "ALARM", "202601.alm"), "2026-01-01 10:00:00,PUMP1 HIHI\n2026-01-02 11:00:00,PUMP2 LOW\n2026-02-01 09:00:00,PUMP1 LOW\n");
-            File.WriteAllText(Path.Combine(dir, "users.txt"), "admin,secret,default\nbob,pw\n");
-            File.WriteAllText(Path.Combine(dir, "plant.db"), "");
-            server = new StandInServer(port, dir);
+            TestProject data = new TestProject();
+            data.Write("LOG", "20260101.log", "10:00 started\n");
+            data.Write("ALARM", "202601.alm", "2026-01-01 10:00:00,PUMP1 HIHI\n2026-01-02 11:00:00,PUMP2 LOW\n2026-02-01 09:00:00,PUMP1 LOW\n");
+            data.Write("", "users.txt", "admin,secret,default\nbob,pw\n");
+            data.Write("", "plant.db", "");
+            server = new StandInServer(port, data.dir);
             server.Start();
         }
 

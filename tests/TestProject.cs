@@ -20,11 +20,10 @@ namespace Tests
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
         }
 
-        public string Write(string folder, string file, string text)
+        public void Write(string folder, string file, string text)
         {
             Directory.CreateDirectory(Path.Combine(dir, folder));
             File.WriteAllText(Path.Combine(dir, folder, file), text);
-            return Path.Combine(dir, folder, file);
         }
     }
 }

@@ -7,7 +7,7 @@ namespace Tests
 {
     public class TrendRecordTests
     {
-        // The bytes Write gives, with the crc set from CalcCRC first.
+        // The bytes that Write gives.
         static byte[] Written(System.Action<BinaryWriter> write)
         {
             MemoryStream stream = new MemoryStream();
