@@ -88,6 +88,11 @@ namespace Tests
             today.PerformClick();
             Assert.Equal(DateTime.Now.Year, Get<NumericUpDown>(form, "numericUpDownStartYear").Value);
             Assert.Equal(DateTime.Now.Day, Get<NumericUpDown>(form, "numericUpDownStartDay").Value);
+
+            // A typed year of 0 is held to the first year a date can have.
+            Get<NumericUpDown>(form, "numericUpDownStartYear").Text = "0";
+            Get<Button>(form, "buttonOK").PerformClick();
+            Assert.Equal(1, config.dtStart.Year);
         }
     }
 

@@ -409,6 +409,11 @@ namespace DialogControl
             0,
             0,
             0});
+            this.numericUpDownStartYear.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
             this.numericUpDownStartYear.Name = "numericUpDownStartYear";
             // 
             // buttonSetToday
@@ -482,8 +487,6 @@ namespace DialogControl
             checkBoxUseLocalRange.Checked = configMultiTrend.bUseLocalRange;
             radioButtonStartMethod0.Checked = configMultiTrend.cStartMethod == 0 ? true : false;
             radioButtonStartMethod1.Checked = configMultiTrend.cStartMethod == 1 ? true : false;
-            // A stored year of 0 fits the year control, but the DateTime built on OK rejects years
-            // below 1.
             numericUpDownStartYear.Value = (decimal)configMultiTrend.dtStart.Year;
             numericUpDownStartMon.Value = (decimal)configMultiTrend.dtStart.Month;
             numericUpDownStartDay.Value = (decimal)configMultiTrend.dtStart.Day;
