@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using AutoLib;
@@ -164,10 +165,11 @@ namespace Tests
             child.SetPx(client.Width / 2, client.Height / 2, client.Width / 10, client.Height / 10);
             int x1 = client.Width / 10 * 200 / client.Width, y1 = client.Height / 10 * 100 / client.Height;
             int x2 = client.Width / 2 * 200 / client.Width, y2 = client.Height / 2 * 100 / client.Height;
-            AnswerFileDialog(Path.Combine(dir, "part.png"));
+            AnswerFileDialog(Path.Combine(dir, "part.bmp"));
             Get<Button>(form, "buttonPrint").PerformClick();
-            using (Bitmap part = new Bitmap(Path.Combine(dir, "part.png")))
+            using (Bitmap part = new Bitmap(Path.Combine(dir, "part.bmp")))
             {
+                Assert.Equal(ImageFormat.Bmp, part.RawFormat);
                 Assert.Equal(new Size(x2 - x1 + 1, y2 - y1 + 1), part.Size);
                 Assert.Equal(source.GetPixel(x1, y1).ToArgb(), part.GetPixel(0, 0).ToArgb());
                 Assert.Equal(source.GetPixel(x2, y2).ToArgb(), part.GetPixel(x2 - x1, y2 - y1).ToArgb());
@@ -182,6 +184,18 @@ namespace Tests
                 Assert.Equal(source.Size, all.Size);
                 Assert.Equal(Color.FromArgb(255 - 150, 255 - 60, 127).ToArgb(), all.GetPixel(150, 60).ToArgb());
             }
+        }
+
+        [Fact]
+        public void Print_WithNoImage_AsksForNoFile()
+        {
+            // An empty clipboard leaves the child with no image.
+            FormChild empty = new FormChild(null);
+            empty.Show();
+            Timer answer = AnswerFileDialog(Path.Combine(dir, "none.png"));
+            empty.PrintGo(null, null);
+            answer.Stop();
+            Assert.False(File.Exists(Path.Combine(dir, "none.png")));
         }
 
         [Fact]

@@ -29,8 +29,9 @@ namespace Tests
             }
         }
 
-        // The next file dialog gets the path typed as its file name, then its Save or Open button.
-        public static void AnswerFileDialog(string path)
+        // The next file dialog gets the path typed as its file name, then its Save or Open button;
+        // stopping the returned timer withdraws the answer.
+        public static Timer AnswerFileDialog(string path)
         {
             Timer timer = new Timer();
             int ticks = 0;
@@ -46,6 +47,7 @@ namespace Tests
                 All(dlg).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
             };
             timer.Start();
+            return timer;
         }
     }
 }

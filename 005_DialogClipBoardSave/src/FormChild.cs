@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -86,9 +87,10 @@ namespace DialogClipBoardSave {
 				bitmapSource = prepare;
 			}else {
 				DataObject dataObject = (DataObject)Clipboard.GetDataObject();
-				if (dataObject.GetDataPresent(DataFormats.Bitmap)) {
+				// Mono gives no data object at all for an empty clipboard.
+				if (dataObject != null && dataObject.GetDataPresent(DataFormats.Bitmap)) {
 					bitmapSource = (Bitmap)dataObject.GetData(DataFormats.Bitmap);
-				} else if (dataObject.GetDataPresent(DataFormats.Dib)) {
+				} else if (dataObject != null && dataObject.GetDataPresent(DataFormats.Dib)) {
 					bitmapSource = (Bitmap)dataObject.GetData(DataFormats.Bitmap);
 				}
 			}
@@ -124,8 +126,8 @@ namespace DialogClipBoardSave {
 		/// pixels.
 		/// </summary>
 		private void DrawNotRectangle(Graphics g, int x, int y) {
-			g.FillRectangle(new SolidBrush(Color.White), x-2, y-2, 5, 5);
-			g.DrawRectangle(new Pen(Color.Black), x-2, y-2, 5, 5);
+			g.FillRectangle(Brushes.White, x-2, y-2, 5, 5);
+			g.DrawRectangle(Pens.Black, x-2, y-2, 5, 5);
 		}
 		private void FormChild_Paint(object sender, System.Windows.Forms.PaintEventArgs e) {
 			if(bReverse)	MakeReverseBitmap();
@@ -186,6 +188,8 @@ namespace DialogClipBoardSave {
 		}
 	//=============================================================== [PrintGo]
 		public void PrintGo(PrinterSettings prnSetting, PageSettings pageSetting) {
+			// With no image there is nothing to save, so no file is asked for.
+			if(bitmapSource == null)	return;
 			SaveFileDialog dlg = new SaveFileDialog();
 			dlg.Filter ="PNG files (*.png)|*.png|Jpeg files (*.jpg)|*.jpg|Windows Bitmap Files (*.bmp)|*.bmp";
 			if(NetTools.Tools.IsLangKorean()) {
@@ -195,15 +199,21 @@ namespace DialogClipBoardSave {
 			} else if(NetTools.Tools.IsLangChinese()) {
 				dlg.Title = "保存选定的屏幕";
 			} else dlg.Title = "Selected Screen Save";
-			if(dlg.ShowDialog(this) != DialogResult.OK)
+			if(dlg.ShowDialog(this) != DialogResult.OK) {
+				dlg.Dispose();
 				return;
+			}
 			string fileName = dlg.FileName;
+			dlg.Dispose();
+			// The format follows the file's extension; Save without one writes PNG.
+			string ext = System.IO.Path.GetExtension(fileName).ToLower();
+			ImageFormat format = ext == ".jpg" ? ImageFormat.Jpeg : ext == ".bmp" ? ImageFormat.Bmp : ImageFormat.Png;
 			if(bReverse)	MakeReverseBitmap();
 			Bitmap bitmap;
 			if(bReverse && bitmapReverse != null)	bitmap = bitmapReverse;
 			else bitmap = bitmapSource;
 			if(bTotalScreen) {
-				bitmap.Save(fileName);
+				bitmap.Save(fileName, format);
 				return;
 			}
 			// Maps client coordinates to bitmap pixels. For example, with a 328-pixel-wide client
@@ -224,7 +234,8 @@ namespace DialogClipBoardSave {
 					bmp.SetPixel(dx, dy, bitmap.GetPixel(x, y));
 				}
 			}
-			bmp.Save(fileName);
+			bmp.Save(fileName, format);
+			bmp.Dispose();
 		}
 
 	//============================================================== [MouseMove]

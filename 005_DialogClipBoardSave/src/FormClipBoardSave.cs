@@ -187,7 +187,7 @@ namespace DialogClipBoardSave {
 
 		private void FormMain_Paint(object sender, System.Windows.Forms.PaintEventArgs e) {
 			// Shadow offset 5 pixels down and right of the child, sized the same as the child.
-			e.Graphics.FillRectangle(new SolidBrush(Color.DarkGray), px1+5, py1+5, px2-px1, py2-py1);
+			e.Graphics.FillRectangle(Brushes.DarkGray, px1+5, py1+5, px2-px1, py2-py1);
 		}
 
 		private void buttonClose_Click(object sender, System.EventArgs e) {
