@@ -1,3 +1,6 @@
+using System.Linq;
+using System.Text.RegularExpressions;
+
 namespace NetTools
 {
     /// <summary>
@@ -11,7 +14,9 @@ namespace NetTools
 
         public void Set(string line)
         {
-            fields = line.Split(',');
+            // A field that starts with a quote runs to the quote that ends it, commas included,
+            // and keeps its quotes; a doubled quote inside does not end it.
+            fields = Regex.Matches(line, "(?<=^|,)(\"(?:[^\"]|\"\")*\"(?=,|$)|[^,]*)").Cast<Match>().Select(m => m.Value).ToArray();
             next = 0;
         }
 

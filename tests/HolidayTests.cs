@@ -19,7 +19,7 @@ namespace Tests
         public void SaveThenLoad_GivesTheSameRecords()
         {
             new TestProject();
-            ArrayList saved = new ArrayList { One("New Year", 2026, 1, 1), One("Founding", 0, 10, 3) };
+            ArrayList saved = new ArrayList { One("New Year", 2026, 1, 1), One("Founding, \"Day\"", 0, 10, 3) };
             HolidayFile.SaveHolidayList(saved);
             HolidayFile.SaveSpecialDayList(new ArrayList { One("Shutdown", 2027, 8, 15) });
 
@@ -29,7 +29,7 @@ namespace Tests
 
             Assert.Equal(2, holidays.Count);
             HOLIDAY_LIST b = (HOLIDAY_LIST)holidays[1];
-            Assert.Equal(new object[] { "Founding", (sbyte)1, 0, (sbyte)10, (sbyte)3, (sbyte)1, (sbyte)2, (sbyte)3 },
+            Assert.Equal(new object[] { "Founding, \"Day\"", (sbyte)1, 0, (sbyte)10, (sbyte)3, (sbyte)1, (sbyte)2, (sbyte)3 },
                 new object[] { b.title, b.type, b.year, b.month, b.day, b.bSunOrMoon, b.week, b.weekday });
             Assert.Equal("Shutdown", ((HOLIDAY_LIST)special[0]).title);
             Assert.Equal(2027, ((HOLIDAY_LIST)special[0]).year);

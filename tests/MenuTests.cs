@@ -22,7 +22,7 @@ namespace Tests
         public void LoadAutoBaseMenu_BuildsItemsFlagsShortcutsAndErrorEntries()
         {
             TestProject p = new TestProject();
-            p.Write("Menu", "startup.mnux", "BEGIN\nPOPUP,\"&File\"\nBEGIN\nMENUITEM,\"Open\\tCtrl+O\",5,,CtrlO\nMENUITEM,SEPARATOR\n"
+            p.Write("Menu", "startup.mnux", "BEGIN\nPOPUP,\"&File\"\nBEGIN\nMENUITEM,\"Open, new\\tCtrl+O\",5,,CtrlO\nMENUITEM,SEPARATOR\n"
                 + "MENUITEM,\"Print\",150,GRAYED\nMENUITEM,\"Bad\",XYZ\nEND\nMENUITEM,\"Help\",6,HELP\nEND\n");
             MenuStrip menu = C_Menu.LoadAutoBaseMenu(CallBack);
 
@@ -30,7 +30,7 @@ namespace Tests
             ToolStripMenuItem file = (ToolStripMenuItem)menu.Items[0];
             Assert.Equal("&File", file.Text);
             ToolStripMenuItem open = (ToolStripMenuItem)file.DropDownItems[0];
-            Assert.Equal("Open\tCtrl+O", open.Text);
+            Assert.Equal("Open, new\tCtrl+O", open.Text);
             Assert.Equal(Keys.Control | Keys.O, open.ShortcutKeys);
             Assert.IsType<ToolStripSeparator>(file.DropDownItems[1]);
             Assert.False(file.DropDownItems[2].Enabled);

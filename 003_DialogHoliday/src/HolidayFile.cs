@@ -28,6 +28,10 @@ namespace DialogHoliday
 				// The fields are read in the same order SavePublic writes them, so changing either
 				// method means changing both, or existing files will load into the wrong fields.
 				cs.GetString(ref	one.title);
+				// A quoted title, written so for its commas or quotes, loses its quotes and its
+				// doubled quotes.
+				if (one.title.Length > 1 && one.title[0] == '"' && one.title[one.title.Length - 1] == '"')
+					one.title = one.title.Substring(1, one.title.Length - 2).Replace("\"\"", "\"");
 				cs.GetChar(ref	one.type);
 				cs.GetInt(ref	one.year);
 				cs.GetChar(ref	one.month);
@@ -47,7 +51,12 @@ namespace DialogHoliday
 
 				// Every field, the last included, is followed by a comma, so each line ends with a
 				// trailing comma before the line break.
-				writer.Write("{0},", one.title);
+				// A title with a comma or a quote goes in quotes, its quotes doubled, so that it
+				// stays one field.
+				if (one.title != null && one.title.IndexOfAny(new char[] { ',', '"' }) >= 0)
+					writer.Write("\"{0}\",", one.title.Replace("\"", "\"\""));
+				else
+					writer.Write("{0},", one.title);
 				writer.Write("{0},",	one.type);
 				writer.Write("{0},{1},{2},{3},",	one.year, one.month, one.day,  one.bSunOrMoon);
 				writer.Write("{0},{1},", one.week, one.weekday);
@@ -78,7 +87,8 @@ namespace DialogHoliday
 			// before every save.
 			Directory.CreateDirectory(n);
 			string filename = string.Format("{0}\\HOLIDAY\\HOLIDAY.LSTX", TotalConfig.sDirWorkProject);
-			TextWriter writer = new StreamWriter(filename);
+			TextWriter writer = null;
+			try { writer = new StreamWriter(filename); } catch { }
 			if (writer == null)
 				MessageBox.Show("Can't save the file", filename);
 			else
@@ -111,7 +121,8 @@ namespace DialogHoliday
 			string n = string.Format("{0}\\HOLIDAY", TotalConfig.sDirWorkProject);
 			Directory.CreateDirectory(n);
 			string filename = string.Format("{0}\\HOLIDAY\\SPECIAL.LSTX", TotalConfig.sDirWorkProject);
-			TextWriter writer = new StreamWriter(filename);
+			TextWriter writer = null;
+			try { writer = new StreamWriter(filename); } catch { }
 			if (writer == null)
 			{
 				MessageBox.Show("Can't save the file", filename);
