@@ -9,7 +9,8 @@ namespace NetTools
         public static void PushBox2(Graphics g, int left, int top, int right, int bottom, Color color)
         {
             Rectangle rect = Rectangle.FromLTRB(left, top, right, bottom);
-            g.FillRectangle(new SolidBrush(color), rect);
+            using (SolidBrush brush = new SolidBrush(color))
+                g.FillRectangle(brush, rect);
             ControlPaint.DrawBorder3D(g, rect, Border3DStyle.SunkenOuter);
         }
     }

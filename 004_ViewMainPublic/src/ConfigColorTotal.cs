@@ -223,7 +223,9 @@ namespace ViewMainPublic
 
 			NetTools.DrawClass.PushBox2(e.Graphics, left, top, right, bottom, colorTemp[e.Index]);
 			// The label starts 5 pixels right of the swatch.
-			e.Graphics.DrawString(s, e.Font, new System.Drawing.SolidBrush(e.ForeColor), (float)(right+5), (float)(top-1), sf);
+			using(System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(e.ForeColor))
+				e.Graphics.DrawString(s, e.Font, brush, (float)(right+5), (float)(top-1), sf);
+			sf.Dispose();
 
 			if((e.State & DrawItemState.Selected) != 0) e.DrawFocusRectangle();
 		}
@@ -273,6 +275,7 @@ namespace ViewMainPublic
 				// Redraws the list so the swatch shows the new colour.
 				listBox1.Invalidate();
 			}
+			fo.Dispose();
 		}
 
 		private void buttonModify_Click(object sender, System.EventArgs e)
