@@ -131,8 +131,8 @@ namespace DialogClipBoardSave {
 			this.MinimizeBox = false;
 			this.Name = "FormClipBoardSave";
 			this.ShowInTaskbar = false;
-			this.Load += new System.EventHandler(this.FormMain_Load);
-			this.Paint += new System.Windows.Forms.PaintEventHandler(this.FormMain_Paint);
+			this.Load += new System.EventHandler(this.FormClipBoardSave_Load);
+			this.Paint += new System.Windows.Forms.PaintEventHandler(this.FormClipBoardSave_Paint);
 			this.ResumeLayout(false);
 
 		}
@@ -177,7 +177,7 @@ namespace DialogClipBoardSave {
 			this.Invalidate();
 		}
 
-		private void FormMain_Load(object sender, System.EventArgs e) {
+		private void FormClipBoardSave_Load(object sender, System.EventArgs e) {
 			formChild = new FormChild(prepareBitmap);
 			formChild.TopLevel = false;
 			formChild.Parent = this;
@@ -185,7 +185,7 @@ namespace DialogClipBoardSave {
 			formChild.Show();
 		}
 
-		private void FormMain_Paint(object sender, System.Windows.Forms.PaintEventArgs e) {
+		private void FormClipBoardSave_Paint(object sender, System.Windows.Forms.PaintEventArgs e) {
 			// Shadow offset 5 pixels down and right of the child, sized the same as the child.
 			e.Graphics.FillRectangle(Brushes.DarkGray, px1+5, py1+5, px2-px1, py2-py1);
 		}
