@@ -471,28 +471,28 @@ namespace DialogControl
         {
             // The span goes through the helper while the other controls take raw assignments, and
             // those throw if a stored value is outside the control's Minimum and Maximum.
-            Tools.SetNumericUpDownValue(numericUpDownShowUnit, (decimal)configMultiTrend.wShowUnit);
+            Tools.SetNumericUpDownValue(numericUpDownShowUnit, configMultiTrend.wShowUnit);
             // Exactly one zone button is checked only when cTimeZone is 0 to 3; any other value
             // leaves all four clear, and the OK handler then keeps the stored value.
-            radioButtonTimeZone0.Checked = configMultiTrend.cTimeZone == 0 ? true : false;
-            radioButtonTimeZone1.Checked = configMultiTrend.cTimeZone == 1 ? true : false;
-            radioButtonTimeZone2.Checked = configMultiTrend.cTimeZone == 2 ? true : false;
-            radioButtonTimeZone3.Checked = configMultiTrend.cTimeZone == 3 ? true : false;
+            radioButtonTimeZone0.Checked = configMultiTrend.cTimeZone == 0;
+            radioButtonTimeZone1.Checked = configMultiTrend.cTimeZone == 1;
+            radioButtonTimeZone2.Checked = configMultiTrend.cTimeZone == 2;
+            radioButtonTimeZone3.Checked = configMultiTrend.cTimeZone == 3;
             // Setting the span above raised its ValueChanged handler and derived an interval; this
             // line replaces that with the stored interval, so it must stay after the span.
-            numericUpDownDataGab.Value = (decimal)configMultiTrend.nDataGab;
+            numericUpDownDataGab.Value = configMultiTrend.nDataGab;
             checkBoxAutoRange.Checked = configMultiTrend.bAutoRange;
             checkBoxAutoGuideLine.Checked = configMultiTrend.bAutoGuideLine;
             checkBoxDisplayPointDate.Checked = configMultiTrend.bDisplayPointDate;
             checkBoxUseLocalRange.Checked = configMultiTrend.bUseLocalRange;
-            radioButtonStartMethod0.Checked = configMultiTrend.cStartMethod == 0 ? true : false;
-            radioButtonStartMethod1.Checked = configMultiTrend.cStartMethod == 1 ? true : false;
-            numericUpDownStartYear.Value = (decimal)configMultiTrend.dtStart.Year;
-            numericUpDownStartMon.Value = (decimal)configMultiTrend.dtStart.Month;
-            numericUpDownStartDay.Value = (decimal)configMultiTrend.dtStart.Day;
-            numericUpDownStartHour.Value = (decimal)configMultiTrend.dtStart.Hour;
-            numericUpDownStartMin.Value = (decimal)configMultiTrend.dtStart.Minute;
-            numericUpDownMoveCycleInterval.Value = (decimal)configMultiTrend.nMovePeriod;
+            radioButtonStartMethod0.Checked = configMultiTrend.cStartMethod == 0;
+            radioButtonStartMethod1.Checked = configMultiTrend.cStartMethod == 1;
+            numericUpDownStartYear.Value = configMultiTrend.dtStart.Year;
+            numericUpDownStartMon.Value = configMultiTrend.dtStart.Month;
+            numericUpDownStartDay.Value = configMultiTrend.dtStart.Day;
+            numericUpDownStartHour.Value = configMultiTrend.dtStart.Hour;
+            numericUpDownStartMin.Value = configMultiTrend.dtStart.Minute;
+            numericUpDownMoveCycleInterval.Value = configMultiTrend.nMovePeriod;
 
             // Run after the start method buttons are loaded so the date fields match the stored
             // mode.
@@ -510,16 +510,12 @@ namespace DialogControl
         /// </summary>
         private void EnableDisableHandAuto()
         {
-            bool b;
-
-            b = radioButtonStartMethod1.Checked;
-
             numericUpDownStartYear.Enabled =
             numericUpDownStartMon.Enabled =
             numericUpDownStartDay.Enabled =
             numericUpDownStartHour.Enabled =
             numericUpDownStartMin.Enabled =
-            buttonSetToday.Enabled = b;
+            buttonSetToday.Enabled = radioButtonStartMethod1.Checked;
         }
 
         /// <summary>
@@ -585,11 +581,11 @@ namespace DialogControl
             // Takes the time from DateTimeServer rather than the local clock, and fills only the
             // fields, leaving the start method as it is.
             DateTime now = DateTimeServer.Now;
-            numericUpDownStartYear.Value = (decimal)now.Year;
-            numericUpDownStartMon.Value = (decimal)now.Month;
-            numericUpDownStartDay.Value = (decimal)now.Day;
-            numericUpDownStartHour.Value = (decimal)now.Hour;
-            numericUpDownStartMin.Value = (decimal)now.Minute;            
+            numericUpDownStartYear.Value = now.Year;
+            numericUpDownStartMon.Value = now.Month;
+            numericUpDownStartDay.Value = now.Day;
+            numericUpDownStartHour.Value = now.Hour;
+            numericUpDownStartMin.Value = now.Minute;            
         }
 
         private void radioButtonTimeZone0_CheckedChanged(object sender, System.EventArgs e)

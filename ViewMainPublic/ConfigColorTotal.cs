@@ -224,7 +224,7 @@ namespace ViewMainPublic
 			NetTools.DrawClass.PushBox2(e.Graphics, left, top, right, bottom, colorTemp[e.Index]);
 			// The label starts 5 pixels right of the swatch.
 			using(System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(e.ForeColor))
-				e.Graphics.DrawString(s, e.Font, brush, (float)(right+5), (float)(top-1), sf);
+				e.Graphics.DrawString(s, e.Font, brush, right+5, top-1, sf);
 			sf.Dispose();
 
 			if((e.State & DrawItemState.Selected) != 0) e.DrawFocusRectangle();
